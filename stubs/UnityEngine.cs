@@ -28,7 +28,7 @@ namespace UnityEngine {
 		public void StartCoroutine (IEnumerator routine){ Resume(routine); }
 		static void Resume (IEnumerator routine){
 			if (routine.MoveNext()){
-				waiting.Add((time + (routine.Current as WaitForSeconds)?.seconds ?? 0, routine));
+				waiting.Add((time + ((routine.Current as WaitForSeconds)?.seconds ?? 0), routine));
 			}
 		}
 		public static void EndFrame (float seconds){
