@@ -115,24 +115,24 @@ public class InventoryController : MonoBehaviour {
 		}
 	}
 	/// <summary>
-	/// Fires only while work is true; Ass restores it 0.15 s later, so a held d-pad steps about
+	/// Fires only while work is true; Cooldown restores it 0.15 s later, so a held d-pad steps about
 	/// once per 0.15 s instead of every frame.
 	/// </summary>
 	void ChangeLetterRight(){
 		if (work){
 			work = false;
-			StartCoroutine(Ass());
+			StartCoroutine(Cooldown());
 			Arrow2.GetComponent("ArrowUse").SendMessage("clickClack");
 		}
 	}
 	void ChangeLetterLeft(){
 		if (work){
 			work = false;			
-			StartCoroutine(Ass());
+			StartCoroutine(Cooldown());
 			Arrow1.GetComponent("ArrowUse").SendMessage("clickClack1");
 		}
 	}
-	public IEnumerator Ass() {
+	public IEnumerator Cooldown() {
 		yield return new WaitForSeconds(0.15f);
 		work = true;
 	}
