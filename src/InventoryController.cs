@@ -64,7 +64,7 @@ public class InventoryController : MonoBehaviour {
 	
 	
 	
-	void Check2 (){
+	void ShowTab (){
 		// Clamps Select to the three tabs 0..2; LB at 0 or RB at 2 resends the current tab rather
 		// than wrapping.
 		if (Select == -1) {Select = 0;}
@@ -87,12 +87,12 @@ public class InventoryController : MonoBehaviour {
 			}
 			if (state.Pressed(CButton.LB)){
 			Select--;
-			Check2();
+			ShowTab();
 			}
 		
 			if (state.Pressed(CButton.RB)){
 			Select++;
-			Check2();
+			ShowTab();
 			}
 			
 			if (state.Pressed(CButton.X)){
