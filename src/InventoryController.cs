@@ -104,12 +104,12 @@ public class InventoryController : MonoBehaviour {
 			// Exact ±1 comparisons, so partial axis values are ignored.
 			if (x == -1)
         {
-			ChangeLetterLeft();
+			ChangeModelLeft();
         }
 		
 			if (x == 1)
         {
-			ChangeLetterRight();
+			ChangeModelRight();
         }
 			
 		}
@@ -118,14 +118,14 @@ public class InventoryController : MonoBehaviour {
 	/// Fires only while work is true; Cooldown restores it 0.15 s later, so a held d-pad steps about
 	/// once per 0.15 s instead of every frame.
 	/// </summary>
-	void ChangeLetterRight(){
+	void ChangeModelRight(){
 		if (work){
 			work = false;
 			StartCoroutine(Cooldown());
 			Arrow2.GetComponent("ArrowUse").SendMessage("clickClack");
 		}
 	}
-	void ChangeLetterLeft(){
+	void ChangeModelLeft(){
 		if (work){
 			work = false;			
 			StartCoroutine(Cooldown());
