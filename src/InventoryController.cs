@@ -31,7 +31,7 @@ public class InventoryController : MonoBehaviour {
 			mouseItems[1].GetComponent("MouseOnItem").SendMessage("OpenVideoCamera");
 		}
 		if (shits[2].active){
-			mouseItems[2].GetComponent("MouseOnItem").SendMessage("OpenAudioRecorder1");;
+			mouseItems[2].GetComponent("MouseOnItem").SendMessage("OpenAudioRecorder1");
 		}
 		if (shits[3].active){
 			mouseItems[3].GetComponent("MouseOnItem").SendMessage("OpenCross");
